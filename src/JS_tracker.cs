@@ -12,7 +12,7 @@ using UnityEngine;
     {
         // Only the first instance becomes the shared Instance; later ones stay active but are
         // ignored.
-        if (!(bool) Instance)
+        if (!Instance)
             Instance = this;
     }
 
