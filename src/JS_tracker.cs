@@ -34,21 +34,21 @@ using UnityEngine;
     {
         // Receivers of stuntReceiver get a two-element UnityScript array: index 0 is the stunt
         // name, index 1 the duration as a float.
-        var Array = new UnityScript.Lang.Array();
-        Array.Add(recStuntName);
-        Array.Add(recStuntTime);
+        var stunt = new UnityScript.Lang.Array();
+        stunt.Add(recStuntName);
+        stunt.Add(recStuntTime);
         if (bonusHandler != null)
-            bonusHandler.SendMessage("stuntReceiver", Array, SendMessageOptions.DontRequireReceiver);
+            bonusHandler.SendMessage("stuntReceiver", stunt, SendMessageOptions.DontRequireReceiver);
     }
 
     public virtual void recieveStuntData(string recStuntName)
     {
-        var Array = new UnityScript.Lang.Array();
-        Array.Add(recStuntName);
+        var stunt = new UnityScript.Lang.Array();
+        stunt.Add(recStuntName);
         // A zero duration keeps the same two-element layout, so receivers can always read index 1.
-        Array.Add(0f);
+        stunt.Add(0f);
         if (bonusHandler != null)
-            bonusHandler.SendMessage("stuntReceiver", Array, SendMessageOptions.DontRequireReceiver);
+            bonusHandler.SendMessage("stuntReceiver", stunt, SendMessageOptions.DontRequireReceiver);
     }
 
     public virtual void Main()
